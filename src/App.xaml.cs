@@ -12,8 +12,10 @@ namespace FirstWpfApplication
         /// </summary>
         private void Application_Startup(object sender, StartupEventArgs e)
         {
+            ShutdownMode = ShutdownMode.OnExplicitShutdown;
             Window1 w1 = new Window1();
             w1.ShowDialog();
+            ShutdownMode = ShutdownMode.OnLastWindowClose;
         }
     }
 }
