@@ -26,7 +26,6 @@ namespace FirstWpfApplication
         /// </summary>
         public void BindDataGrid()
         {
-            SqlConnection con = new SqlConnection(ConStr);
             SqlDataAdapter adap = new SqlDataAdapter("Select * From Employee", ConStr);
             DataSet myDataSet = new DataSet();
             adap.Fill(myDataSet, "Employee");

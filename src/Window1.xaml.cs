@@ -26,7 +26,6 @@ namespace FirstWpfApplication
         }
         public void BindDataGrid()
         {
-            SqlConnection con = new SqlConnection(ConStr);
             SqlDataAdapter adap = new SqlDataAdapter("Select * From Employee", ConStr);
             DataSet myDataSet = new DataSet();
             // Fill opens and closes its own connection; the table is named "Employee" so the
